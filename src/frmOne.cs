@@ -104,7 +104,7 @@ namespace ticTacToe
             this.mnuSep,
             this.mnuGame,
             this.mnuType});
-            this.mnuFile.Text = "FIle";
+            this.mnuFile.Text = "File";
             // 
             // mnuExit
             // 

@@ -218,7 +218,7 @@ namespace ticTacToe
 																					this.mnuSep, 
 																					this.mnuGame, 
 																					this.mnuType}); 
-			this.mnuFile.Text = "FIle"; 
+			this.mnuFile.Text = "File"; 
 			this.mnuExit.Index = 0; 
 			this.mnuExit.Text = "Exit"; 
 			this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click); 

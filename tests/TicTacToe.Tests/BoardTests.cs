@@ -27,7 +27,7 @@ namespace TicTacToe.Tests
 		static void Click(Form form, int i) =>
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Square(form, i), new object[] { EventArgs.Empty });
 
-		static MenuItem FileMenu(Form form, string text) => form.Menu.MenuItems[0].MenuItems.Cast<MenuItem>().Single(m => m.Text == text);
+		static MenuItem FileMenu(Form form, string text) => form.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "File").MenuItems.Cast<MenuItem>().Single(m => m.Text == text);
 
 		/// <summary>Lays marks on the board, row by row; '.' leaves a square empty.</summary>
 		static void Lay(Form form, string marks)

@@ -854,8 +854,7 @@ namespace ticTacToe
 		/// </summary>
 		private void mnuType_Click(object sender, System.EventArgs e)
 		{
-			frmSwitch frmChange = new frmSwitch();
-			frmChange.Show();
+			new frmSwitch().Show();
 			Hide();
 		}
 

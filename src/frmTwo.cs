@@ -557,8 +557,7 @@ namespace ticTacToe
 		/// loop keeps running while the other form is shown.
 		/// </summary>
 		private void mnuType_Click(object sender, System.EventArgs e) {
-			frmSwitch extremeForm = new frmSwitch(); 
-			extremeForm.Show(); 
+			new frmSwitch().Show(); 
 			this.Hide(); 
 		} 
 	} 

@@ -328,7 +328,7 @@ namespace ticTacToe
         /// One shared instance. Constructing a new Random on each move could repeat the same seed
         /// when calls come close together.
         /// </summary>
-        private Random RandomClass = new Random();
+        private Random rndSquare = new Random();
 
 		/// <summary>
 		/// Windows Forms needs a single-threaded apartment on the UI thread.
@@ -1075,78 +1075,78 @@ namespace ticTacToe
 
 			else if (intTurn==1)
 			{
-				string strNum="";
-				// Loops until an empty square is drawn. strNum stays empty while the drawn square
-				// is already taken.
-				while(strNum.CompareTo("")==0)
+				string strSquare="";
+				// Loops until an empty square is drawn. strSquare stays empty while the drawn
+				// square is already taken.
+				while(strSquare.CompareTo("")==0)
 				{
 					int Rnum;
 					// Next(1, 10) excludes its upper bound, so Rnum is 1 to 9. These map row by
 					// row: 1 to 3 are row 1, 4 to 6 are row 2, and 7 to 9 are row 3.
-					Rnum=RandomClass.Next(1,10);
+					Rnum=rndSquare.Next(1,10);
 					switch(Rnum)
 					{
 						case 1:
 							if (lblR1C1.Text.CompareTo("")==0)
 							{
 								R1C1();
-								strNum="R1C1";
+								strSquare="R1C1";
 							}
 							break;
 						case 2:
 							if (lblR1C2.Text.CompareTo("")==0)
 							{
 								R1C2();
-								strNum="R1C2";
+								strSquare="R1C2";
 							}
 							break;
 						case 3:
 							if (lblR1C3.Text.CompareTo("")==0)
 							{
 								R1C3();
-								strNum="R1C3";
+								strSquare="R1C3";
 							}
 							break;
 						case 4:
 							if (lblR2C1.Text.CompareTo("")==0)
 							{
 								R2C1();
-								strNum="R2C1";
+								strSquare="R2C1";
 							}
 							break;
 						case 5:
 							if (lblR2C2.Text.CompareTo("")==0)
 							{
 								R2C2();
-								strNum="R2C2";
+								strSquare="R2C2";
 							}
 							break;
 						case 6:
 							if (lblR2C3.Text.CompareTo("")==0)
 							{
 								R2C3();
-								strNum="R2C3";
+								strSquare="R2C3";
 							}
 							break;
 						case 7:
 							if (lblR3C1.Text.CompareTo("")==0)
 							{
 								R3C1();
-								strNum="R3C1";
+								strSquare="R3C1";
 							}
 							break;
 						case 8:
 							if (lblR3C2.Text.CompareTo("")==0)
 							{
 								R3C2();
-								strNum="R3C2";
+								strSquare="R3C2";
 							}
 							break;
 						case 9:
 							if (lblR3C3.Text.CompareTo("")==0)
 							{
 								R3C3();
-								strNum="R3C3";
+								strSquare="R3C3";
 							}
 							break;
 					}
